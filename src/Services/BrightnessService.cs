@@ -1,0 +1,31 @@
+using System;
+using Android;
+using Android.Content;
+using Android.Provider;
+using Android.Views;
+using MyClubApp.Helpers;
+using Xamarin.Forms;
+
+namespace MyClubApp.Droid.Services
+{
+    public class BrightnessService : IBrightnessService
+    {
+        [Obsolete]
+        public float GetBrightness()
+        {
+            return (float)global::Android.Provider.Settings.System.GetInt(MainActivity.thisMainActivity.ContentResolver, Settings.System.ScreenBrightness);
+        }
+
+        [Obsolete]
+        public void SetBrightness(float brightness)
+        {
+            {
+                var window = ((Android.App.Activity)Forms.Context).Window;
+                WindowManagerLayoutParams layout = new WindowManagerLayoutParams();
+                layout.CopyFrom(window.Attributes);
+                layout.ScreenBrightness = brightness;
+                window.Attributes = layout;
+            }
+        }
+    }
+}
