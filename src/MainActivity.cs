@@ -66,7 +66,7 @@ namespace MyClubApp.Droid
             FormsMaterial.Init(this, bundle);
             CommonContext = this;
             thisMainActivity = this;
-            Calendar.Init();
+            XamForms.Controls.Droid.Calendar.Init();
             MyClubApp.LocalDataBase.DataBase.Root = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
             DependencyService.Register<MyClubApp.Helpers.IAppHandler, OpenApp>();
             DependencyService.Register<MyClubApp.Helpers.IAppVersion, Services.VersionService>();
@@ -75,6 +75,13 @@ namespace MyClubApp.Droid
             DependencyService.Register<MyClubApp.Helpers.ICustomToastService, Services.CustomToastService>();
             DependencyService.Register<MyClubApp.Helpers.IKeyboardDismissalService, Services.KeyboardDismissalService>();
             DependencyService.Register<MyClubApp.Helpers.INotchSevice, Services.NotchSevice>();
+            DependencyService.Register<MyClubApp.Helpers.IDownloader, Services.AndroidDownloader>();
+            DependencyService.Register<MyClubApp.Helpers.ICalendarControlService, Services.CalendarControlService>();
+            DependencyService.Register<MyClubApp.Helpers.ICloseApplication, Services.CloseApplication>();
+            DependencyService.Register<MyClubApp.Helpers.ISettingsHelper, Services.SettingsHelper_Droid>();
+            DependencyService.Register<MyClubApp.Helpers.IEnvironment, Services.Environment_Android>();
+            DependencyService.Register<MyClubApp.Services.IStatusBarStyleManager, Services.StatusBarStyleManager>();
+            DependencyService.Register<MyClubApp.Helpers.IChangeIconService, MyClubApp.iOS.Helpers.ChangeIconService>();
 
 
             OxyPlot.Xamarin.Forms.Platform.Android.PlotViewRenderer.Init();

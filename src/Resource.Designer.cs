@@ -14,6 +14,27 @@ namespace MyClubApp.Droid {
         static Resource() {
             global::Android.Runtime.ResourceIdManager.UpdateIdValues();
         }
+        
+        public partial class Id {
+            
+            // aapt resource value: 0x7F0A0000
+            public const int img = 2131361792;
+            
+            // aapt resource value: 0x7F0A0001
+            public const int txt = 2131361793;
+        }
+        
+        public partial class Layout {
+            
+            // aapt resource value: 0x7F0C0000
+            public const int CustomToast = 2131492864;
+            
+            // aapt resource value: 0x7F0C0001
+            public const int Tabbar = 2131492865;
+            
+            // aapt resource value: 0x7F0C0002
+            public const int Toolbar = 2131492866;
+        }
     }
 }
 #pragma warning restore 1591

@@ -43,7 +43,7 @@ namespace MyClubApp.iOS.Helpers
             {
                 // The activity is used both for the PackageManager calls and to start the restart
                 // intent.
-                var activity = (Activity)MainActivity.CommonContext;
+                var activity = (Android.App.Activity)MainActivity.CommonContext;
                 // For example, club 226 gives "com.mytorveno.app.AfterBurn", and club 0 gives
                 // "com.mytorveno.app.Icon".
                 string component = GetActiveComponent(ClubId);

@@ -1,0 +1,7 @@
+namespace MyClubApp.LocalDataBase
+{
+    public static class DataBase
+    {
+        public static string Root;
+    }
+}
