@@ -82,8 +82,17 @@ namespace MyClubApp.Droid.Services
            
         }
 
+        /// <summary>
+        /// Starts MainActivity in a new task and finishes the current one, as ChangeIconService
+        /// restarts the app.
+        /// </summary>
         public void RestartApplication()
         {
+            var activity = MainActivity.thisMainActivity;
+            var intent = new Android.Content.Intent(activity, typeof(MainActivity));
+            intent.SetFlags(Android.Content.ActivityFlags.NewTask | Android.Content.ActivityFlags.ClearTask);
+            activity.Finish();
+            activity.StartActivity(intent);
         }
     }
 }
