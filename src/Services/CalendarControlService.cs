@@ -23,8 +23,8 @@ namespace MyClubApp.Droid.Services
 
         }
         /// <summary>
-        /// Deletes every event in that calendar whose start and end match the model to the
-        /// millisecond. The title is not compared, so any event with the same times is removed.
+        /// Deletes every event in that calendar whose title is the model's description and whose
+        /// start and end match the model to the millisecond.
         /// </summary>
         public void RemoveEvent(GroupItemModel model)
         {
@@ -71,7 +71,7 @@ namespace MyClubApp.Droid.Services
                         var dtStart = cursor.GetLong(2);
                         var dtEnd = cursor.GetLong(3);
 
-                        if (start == dtStart && end == dtEnd)
+                        if (start == dtStart && end == dtEnd && title == model.Description)
                         {
                             crudResolver.Delete(Android.Provider.CalendarContract.Events.ContentUri, $"_id={id}", null);
                         }

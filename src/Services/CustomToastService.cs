@@ -24,7 +24,7 @@ namespace MyClubApp.Droid.Services
                 View view = ((LayoutInflater)Android.App.Application.Context.GetSystemService(Context.LayoutInflaterService)).Inflate(Resource.Layout.CustomToast, null, true);
                 ImageView img = view.FindViewById<ImageView>(Resource.Id.img);
                 TextView txt = view.FindViewById<TextView>(Resource.Id.txt);
-                txt.SetHintTextColor(Color.ParseColor(textcolor));
+                txt.SetTextColor(Color.ParseColor(textcolor));
                 txt.Text = message;
                 view.SetBackgroundColor(Android.Graphics.Color.ParseColor(backgroundcolor));
 
