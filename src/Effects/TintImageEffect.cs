@@ -6,6 +6,8 @@ using MyClubApp.Helpers;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ResolutionGroupName("MyClubApp")]
+[assembly: ExportEffect(typeof(MyClubApp.Droid.Effects.TintImageEffect), nameof(MyClubApp.Droid.Effects.TintImageEffect))]
 namespace MyClubApp.Droid.Effects
 {
     public class TintImageEffect : PlatformEffect
