@@ -20,13 +20,13 @@ namespace Android
     public static class AndroidDevice
     {
         static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
+        internal const int SdkInt = 33;
         static Assembly app;
         static Dictionary<string, object> services;
 
         /// <summary>Device settings a test may change before the launch.</summary>
         public static float Density = 2.75f;
         public static int? StatusBarHeightDp = 24;
-        public static int SdkInt = 33;
         public static string Locale = "en-US";
         public static readonly Dictionary<string, int> SystemSettings = new Dictionary<string, int>();
 

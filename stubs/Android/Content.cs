@@ -145,7 +145,6 @@ namespace Android.Content.PM
 
     public class PackageInfo
     {
-        public string PackageName { get; internal set; }
         public string VersionName { get; internal set; }
         public int VersionCode { get; internal set; }
     }
@@ -173,7 +172,6 @@ namespace Android.Content.PM
             var manifest = AndroidDevice.Manifest;
             return new PackageInfo
             {
-                PackageName = packageName,
                 VersionName = (string)manifest.Attribute(AndroidNs + "versionName"),
                 VersionCode = (int)manifest.Attribute(AndroidNs + "versionCode"),
             };

@@ -30,7 +30,7 @@ namespace Android.Graphics
 
     public static class PorterDuff
     {
-        public enum Mode { Clear, Src, Dst, SrcOver, DstOver, SrcIn }
+        public enum Mode { SrcIn = 5 }
     }
 
     public class PorterDuffColorFilter : ColorFilter

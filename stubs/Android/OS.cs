@@ -11,11 +11,9 @@ namespace Android.OS
         readonly Dictionary<string, string> values = new Dictionary<string, string>();
 
         public void PutString(string key, string value) => values[key] = value;
-
-        public string GetString(string key) => values.TryGetValue(key, out var value) ? value : null;
     }
 
-    public enum BuildVersionCodes { M = 23, O = 26, Tiramisu = 33 }
+    public enum BuildVersionCodes { O = 26 }
 
     public static class Build
     {

@@ -200,11 +200,8 @@ namespace Android.Widget
     {
         public string Text { get; set; }
         public int CurrentTextColor { get; private set; } = Color.Black.ToArgb();
-        public int CurrentHintTextColor { get; private set; }
 
         public void SetTextColor(Color color) => CurrentTextColor = color.ToArgb();
-
-        public void SetHintTextColor(Color color) => CurrentHintTextColor = color.ToArgb();
     }
 
     public class ImageView : View

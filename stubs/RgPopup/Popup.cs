@@ -29,7 +29,6 @@ namespace Rg.Plugins.Popup.Services
     {
         IReadOnlyList<PopupPage> PopupStack { get; }
         Task PushAsync(PopupPage page, bool animate = true);
-        Task PopAsync(bool animate = true);
         Task RemovePageAsync(PopupPage page, bool animate = true);
     }
 
@@ -56,12 +55,6 @@ namespace Rg.Plugins.Popup.Services
                     stack.Add(page);
                 Log.Info("Popup", "PushAsync " + page.GetType().Name);
                 return Task.CompletedTask;
-            }
-
-            public Task PopAsync(bool animate = true)
-            {
-                lock (stack)
-                    return stack.Count > 0 ? RemovePageAsync(stack[^1], animate) : Task.CompletedTask;
             }
 
             public Task RemovePageAsync(PopupPage page, bool animate = true)

@@ -15,13 +15,13 @@ namespace Xamarin.Essentials
 {
     public static class Platform
     {
-        public static Activity CurrentActivity { get; private set; }
-
         /// <summary>The permission results the host handed on, in order.</summary>
         public static List<(int RequestCode, string[] Permissions, Permission[] GrantResults)> PermissionResults { get; } =
             new List<(int, string[], Permission[])>();
 
-        public static void Init(Activity activity, Bundle bundle) => CurrentActivity = activity;
+        public static void Init(Activity activity, Bundle bundle)
+        {
+        }
 
         public static void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults) =>
             PermissionResults.Add((requestCode, permissions, grantResults));
