@@ -19,7 +19,7 @@ namespace Android
 {
     public static class AndroidDevice
     {
-        static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
+        internal static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
         internal const int SdkInt = 33;
         static Assembly app;
         static Dictionary<string, object> services;

@@ -151,7 +151,6 @@ namespace Android.Content.PM
 
     public class PackageManager
     {
-        static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
         readonly Dictionary<string, ComponentEnabledState> states = new Dictionary<string, ComponentEnabledState>();
 
         public class NameNotFoundException : Exception
@@ -172,8 +171,8 @@ namespace Android.Content.PM
             var manifest = AndroidDevice.Manifest;
             return new PackageInfo
             {
-                VersionName = (string)manifest.Attribute(AndroidNs + "versionName"),
-                VersionCode = (int)manifest.Attribute(AndroidNs + "versionCode"),
+                VersionName = (string)manifest.Attribute(AndroidDevice.AndroidNs + "versionName"),
+                VersionCode = (int)manifest.Attribute(AndroidDevice.AndroidNs + "versionCode"),
             };
         }
 

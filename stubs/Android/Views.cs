@@ -116,7 +116,6 @@ namespace Android.Views
     /// <summary>Builds views from the app's layout XML: ImageView and TextView by name, other elements as groups.</summary>
     public class LayoutInflater
     {
-        static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
 
         public View Inflate(int resource, ViewGroup root, bool attachToRoot)
         {
@@ -135,7 +134,7 @@ namespace Android.Views
                 "TextView" => new Android.Widget.TextView(),
                 _ => new ViewGroup(),
             };
-            var id = ((string)element.Attribute(AndroidNs + "id"))?.Split('/').Last();
+            var id = ((string)element.Attribute(AndroidDevice.AndroidNs + "id"))?.Split('/').Last();
             if (id != null)
                 view.Id = (int)AndroidDevice.ResourceField("Id", f => f.Name == id).GetValue(null);
             if (view is ViewGroup group)
