@@ -50,8 +50,10 @@ namespace MyClubApp.Droid.Services
             Bitmap resizedImage = Bitmap.CreateScaledBitmap(originalImage, (int)newWidth, (int)newHeight, true);
 
             // Frees the original pixels before compression, so both full bitmaps are not held at
-            // once.
-            originalImage.Recycle();
+            // once. At an unchanged size the scaler returns the original itself, which is recycled
+            // after compression instead.
+            if (resizedImage != originalImage)
+                originalImage.Recycle();
 
             using (MemoryStream ms = new MemoryStream())
             {

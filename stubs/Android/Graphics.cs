@@ -48,6 +48,7 @@ namespace Android.Graphics
     public class Bitmap
     {
         internal SKBitmap Pixels;
+        bool recycled;
 
         internal Bitmap(SKBitmap pixels) => Pixels = pixels;
 
@@ -56,12 +57,13 @@ namespace Android.Graphics
         public int Width => Pixels.Width;
         public int Height => Pixels.Height;
 
+        /// <summary>The source itself when the size is unchanged, as Android returns it.</summary>
         public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter) =>
-            new Bitmap(src.Pixels.Resize(new SKImageInfo(dstWidth, dstHeight),
+            dstWidth == src.Width && dstHeight == src.Height ? src : new Bitmap(src.Pixels.Resize(new SKImageInfo(dstWidth, dstHeight),
                 filter ? new SKSamplingOptions(SKFilterMode.Linear, SKMipmapMode.Linear) : new SKSamplingOptions(SKFilterMode.Nearest)));
 
         public bool Compress(CompressFormat format, int quality, Stream stream) =>
-            Pixels.Encode(stream, format switch
+            recycled ? throw new InvalidOperationException("Can't compress a recycled bitmap") : Pixels.Encode(stream, format switch
             {
                 CompressFormat.Png => SKEncodedImageFormat.Png,
                 CompressFormat.Webp => SKEncodedImageFormat.Webp,
@@ -70,6 +72,7 @@ namespace Android.Graphics
 
         public void Recycle()
         {
+            recycled = true;
             Pixels.Dispose();
         }
     }

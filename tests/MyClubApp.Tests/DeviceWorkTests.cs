@@ -44,6 +44,7 @@ namespace MyClubApp.Tests
         [InlineData(3000, 4000, "png", 600, 800, SKEncodedImageFormat.Png)]
         [InlineData(4000, 3000, "gif", 800, 600, SKEncodedImageFormat.Webp)]
         [InlineData(4000, 3000, "bmp", 800, 600, SKEncodedImageFormat.Jpeg)]
+        [InlineData(800, 600, "jpg", 800, 600, SKEncodedImageFormat.Jpeg)]
         public void ResizeImageScalesTheLongerSideToItsBoundInTheFormatAskedFor(int width, int height, string format, int expectedWidth, int expectedHeight, SKEncodedImageFormat expectedFormat)
         {
             var resized = DependencyService.Get<IMediaService>().ResizeImage(Image(width, height, SKEncodedImageFormat.Jpeg), 800, 800, format);
