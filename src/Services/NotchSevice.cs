@@ -32,7 +32,7 @@ namespace MyClubApp.Droid.Services
                 Dictionary<string, string> properties = new Dictionary<string, string> {
                          { "getNotchHeight", "StatusBarStyleManager" }
                     };
-                Microsoft.AppCenter.Crashes.Crashes.TrackError(ex.InnerException, properties);
+                Microsoft.AppCenter.Crashes.Crashes.TrackError(ex, properties);
                 System.Diagnostics.Debug.WriteLine(ex.Message);
                 return -1;
             }

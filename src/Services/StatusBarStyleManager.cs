@@ -127,7 +127,7 @@ namespace MyClubApp.Droid.Services
                 Dictionary<string, string> properties = new Dictionary<string, string> {
                          { "SetTransparentStatusBar", "StatusBarStyleManager" }
                     };
-                Crashes.TrackError(ex.InnerException, properties);
+                Crashes.TrackError(ex, properties);
                 System.Diagnostics.Debug.WriteLine(ex.Message);
             }
 

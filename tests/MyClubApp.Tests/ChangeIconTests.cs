@@ -71,6 +71,20 @@ namespace MyClubApp.Tests
         }
 
         [Fact]
+        public void AListedEntryThatCannotBeDisabledIsReportedWithItsErrorAndTheOthersAreStillDisabled()
+        {
+            Start(Host.SignedIn);
+            var service = new ChangeIconService();
+            service.alise.Insert(0, "com.mytorveno.app.NoSuchEntry");
+
+            service.ChangeIcon(226);
+
+            Assert.IsType<System.ArgumentException>(Crashes.Reports.Last().Exception);
+            Assert.Equal(ComponentEnabledState.Disabled, State("com.mytorveno.app.Icon"));
+            Assert.IsType<SplashView>(RootPage);
+        }
+
+        [Fact]
         public void EveryClubsComponentIsItsIconUnderThePackagePrefixAndIsListed()
         {
             var service = new ChangeIconService();

@@ -74,7 +74,7 @@ namespace MyClubApp.iOS.Helpers
                         // The attribute tags every report from this service with the same key, so
                         // the reports can be grouped in the crash service.
                         var attributes = new Dictionary<string, string> { { "ChangeIcon", "ChangeIconService" } };
-                        Crashes.TrackError(e.InnerException, attributes);
+                        Crashes.TrackError(e, attributes);
                         Debug.WriteLine(e.Message);
                     }
                 }
@@ -95,7 +95,7 @@ namespace MyClubApp.iOS.Helpers
             catch (Exception e)
             {
                 var attributes = new Dictionary<string, string> { { "ChangeIcon", "ChangeIconService" } };
-                Crashes.TrackError(e.InnerException, attributes);
+                Crashes.TrackError(e, attributes);
                 Debug.WriteLine(e.Message);
             }
             finally
@@ -124,7 +124,7 @@ namespace MyClubApp.iOS.Helpers
                     catch (Exception e)
                     {
                         var attributes = new Dictionary<string, string> { { "ChangeIcon", "ChangeIconService" } };
-                        Crashes.TrackError(e.InnerException, attributes);
+                        Crashes.TrackError(e, attributes);
                         Debug.WriteLine(e.Message);
                     }
                 });
