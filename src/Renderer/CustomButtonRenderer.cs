@@ -17,7 +17,8 @@ namespace MyClubApp.Droid.Renderer
         protected override void OnElementChanged(ElementChangedEventArgs<Button> e)
         {
             base.OnElementChanged(e);
-            ModifyTextColor();
+            if (e.NewElement != null)
+                ModifyTextColor();
         }
 
         protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
