@@ -43,6 +43,7 @@ namespace MyClubApp.Droid.Services
                 calendarCursor.MoveToPosition(0);
 
                 int calendarID = calendarCursor.GetInt(calendarCursor.GetColumnIndex(calendarProjection[0]));
+                calendarCursor.Close();
 
                 Android.Net.Uri eventUri = Android.Provider.CalendarContract.Events.ContentUri;
                 var eventProjection = new[]
@@ -78,6 +79,7 @@ namespace MyClubApp.Droid.Services
                     }
 
                 }
+                cursor.Close();
 
             }
             catch (Exception ex)
@@ -112,6 +114,7 @@ namespace MyClubApp.Droid.Services
                     return;
 
                 int calendarID = calendarCursor.GetInt(calendarCursor.GetColumnIndex(calendarProjection[0]));
+                calendarCursor.Close();
 
                 ContentValues eventValues = new ContentValues();
                 eventValues.Put("calendar_id", calendarID);

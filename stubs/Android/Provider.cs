@@ -114,6 +114,7 @@ namespace Android.Database
         int GetInt(int columnIndex);
         long GetLong(int columnIndex);
         string GetString(int columnIndex);
+        void Close();
     }
 
     public class CursorIndexOutOfBoundsException : Exception
@@ -149,6 +150,8 @@ namespace Android.Database
         public long GetLong(int columnIndex) => Convert.ToInt64(Value(columnIndex));
 
         public string GetString(int columnIndex) => Value(columnIndex)?.ToString();
+
+        public void Close() => rows.Clear();
 
         object Value(int columnIndex)
         {
