@@ -57,11 +57,11 @@ namespace MyClubApp.Droid
             UserDialogs.Init(this);
             Platform.Init(this, bundle);
             Forms.Init(this, bundle);
-            var gM = new PlatformConfig
+            var platformConfig = new PlatformConfig
             {
                 BitmapDescriptorFactory = new MyClubApp.Droid.Helpers.CachingNativeBitmapDescriptorFactory()
             };
-            Xamarin.FormsGoogleMaps.Init(this, bundle, gM);
+            Xamarin.FormsGoogleMaps.Init(this, bundle, platformConfig);
 
             FormsMaterial.Init(this, bundle);
             CommonContext = this;
@@ -107,21 +107,19 @@ namespace MyClubApp.Droid
             {
                 string message = string.Empty;
                 string amount = string.Empty;
-                var queryTextBox = HttpUtility.ParseQueryString(new Uri(Intent.DataString).Query);
-                if (queryTextBox != null)
+                var query = HttpUtility.ParseQueryString(new Uri(Intent.DataString).Query);
+                if (query != null)
                 {
-                    message = queryTextBox.Get("success");
-                    var success = queryTextBox.Get("status") == "1";
-                    amount = queryTextBox.Get("creditamount");
+                    message = query.Get("success");
+                    var success = query.Get("status") == "1";
+                    amount = query.Get("creditamount");
 
                     if (CultureInfo.CurrentUICulture.TwoLetterISOLanguageName.ToUpper() != "EN")
                     {
                         amount = amount.Replace(".", ",");
-                        amount = amount.Replace(".", ",");
                     }
                     else
                     {
-                        amount = amount.Replace(",", ".");
                         amount = amount.Replace(",", ".");
                     }
                     App.settingModel.UserModel.Credit = Convert.ToDecimal(amount);
@@ -135,12 +133,11 @@ namespace MyClubApp.Droid
 
             if (isFormsNotification)
             {
-                Handler h = new Handler();
-                Action myAction = () =>
+                Handler handler = new Handler();
+                handler.PostDelayed(() =>
                 {
                     App.NotificationClickedNavigation();
-                };
-                h.PostDelayed(myAction, 10);
+                }, 10);
             }
             MessagingCenter.Subscribe<object, bool>(this, "LockScreenshot", (sender, shouldLock) =>
             {
@@ -218,7 +215,7 @@ namespace MyClubApp.Droid
         private void initFontScale()
         {
             Android.Content.Res.Configuration configuration = Resources.Configuration;
-            configuration.FontScale = (float)1;
+            configuration.FontScale = 1;
             DisplayMetrics metrics = new DisplayMetrics();
             WindowManager.DefaultDisplay.GetMetrics(metrics);
             metrics.ScaledDensity = configuration.FontScale * metrics.Density;

@@ -19,7 +19,7 @@ namespace MyClubApp.Droid
         /// </summary>
         public Task<bool> LaunchApp(string uri)
         {
-            bool flight = false;
+            bool launched = false;
             try
             {
                 Intent launchIntent = Android.App.Application.Context.PackageManager.GetLaunchIntentForPackage(uri);
@@ -36,13 +36,13 @@ namespace MyClubApp.Droid
                     launchIntent.SetData(Android.Net.Uri.Parse("market://details?id=" + uri));
                     Forms.Context.StartActivity(launchIntent);
                 }
-                flight = true;
+                launched = true;
             }
             catch (ActivityNotFoundException ex)
             {
-                flight = false;
+                launched = false;
             }
-            return Task.FromResult(flight);
+            return Task.FromResult(launched);
         }
     }
 }
