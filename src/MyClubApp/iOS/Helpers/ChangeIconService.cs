@@ -1465,1311 +1465,1311 @@ namespace MyClubApp.iOS.Helpers
         {
             // The final else branch below always assigns a value, so this initial value is never
             // what the method returns.
-            string GetActiveComponent = "Demo";
+            string clubIcon = "Demo";
             if (ClubId == 226)
             {
-                GetActiveComponent = "AfterBurn";
+                clubIcon = "AfterBurn";
             }
             else if (ClubId == 653)
             {
-                GetActiveComponent = "GarviTro";
+                clubIcon = "GarviTro";
             }
             else if (ClubId == 229)
             {
-                GetActiveComponent = "Telratra";
+                clubIcon = "Telratra";
             }
             else if (ClubId == 918)
             {
-                GetActiveComponent = "MelreLia";
+                clubIcon = "MelreLia";
             }
             else if (ClubId == 1)
             {
-                GetActiveComponent = "RPM";
+                clubIcon = "RPM";
             }
             else if (ClubId == 872)
             {
-                GetActiveComponent = "IxdeDor";
+                clubIcon = "IxdeDor";
             }
             else if (ClubId == 876)
             {
-                GetActiveComponent = "GalroLor";
+                clubIcon = "GalroLor";
             }
             else if (ClubId == 115)
             {
-                GetActiveComponent = "PriroVan";
+                clubIcon = "PriroVan";
             }
             else if (ClubId == 5)
             {
-                GetActiveComponent = "Demo";
+                clubIcon = "Demo";
             }
             else if (ClubId == 46)
             {
-                GetActiveComponent = "VelneRia";
+                clubIcon = "VelneRia";
             }
             else if (ClubId == 451)
             {
-                GetActiveComponent = "AlneTec";
+                clubIcon = "AlneTec";
             }
             else if (ClubId == 711)
             {
-                GetActiveComponent = "Fenratro";
+                clubIcon = "Fenratro";
             }
             else if (ClubId == 936)
             {
-                GetActiveComponent = "Padel";
+                clubIcon = "Padel";
             }
             else if (ClubId == 824)
             {
-                GetActiveComponent = "VellaRel";
+                clubIcon = "VellaRel";
             }
             else if (ClubId == 309)
             {
-                GetActiveComponent = "MivaVio";
+                clubIcon = "MivaVio";
             }
             else if (ClubId == 196)
             {
-                GetActiveComponent = "ObvaRo";
+                clubIcon = "ObvaRo";
             }
             else if (ClubId == 721)
             {
-                GetActiveComponent = "Olympia";
+                clubIcon = "Olympia";
             }
             else if (ClubId == 211)
             {
-                GetActiveComponent = "ZenraRel";
+                clubIcon = "ZenraRel";
             }
             else if (ClubId == 683)
             {
-                GetActiveComponent = "WelteTo";
+                clubIcon = "WelteTo";
             }
             else if (ClubId == 943)
             {
-                GetActiveComponent = "Brilato";
+                clubIcon = "Brilato";
             }
             else if (ClubId == 751)
             {
-                GetActiveComponent = "TorneNex";
+                clubIcon = "TorneNex";
             }
             else if (ClubId == 417)
             {
-                GetActiveComponent = "LorriTro";
+                clubIcon = "LorriTro";
             }
             else if (ClubId == 799)
             {
-                GetActiveComponent = "JalreTo";
+                clubIcon = "JalreTo";
             }
             else if (ClubId == 280)
             {
-                GetActiveComponent = "SelneRel";
+                clubIcon = "SelneRel";
             }
             else if (ClubId == 1640)
             {
-                GetActiveComponent = "BrideTo";
+                clubIcon = "BrideTo";
             }
             else if (ClubId == 414)
             {
-                GetActiveComponent = "Dalnoren";
+                clubIcon = "Dalnoren";
             }
             else if (ClubId == 447)
             {
-                GetActiveComponent = "Renlazo";
+                clubIcon = "Renlazo";
             }
             else if (ClubId == 701)
             {
-                GetActiveComponent = "QuameMex";
+                clubIcon = "QuameMex";
             }
             else if (ClubId == 867)
             {
-                GetActiveComponent = "SyteVo";
+                clubIcon = "SyteVo";
             }
             else if (ClubId == 976)
             {
-                GetActiveComponent = "Lioness";
+                clubIcon = "Lioness";
             }
             else if (ClubId == 911)
             {
-                GetActiveComponent = "LantaRio";
+                clubIcon = "LantaRio";
             }
             else if (ClubId == 34)
             {
-                GetActiveComponent = "Fanatics";
+                clubIcon = "Fanatics";
             }
             else if (ClubId == 819)
             {
-                GetActiveComponent = "Solvovia";
+                clubIcon = "Solvovia";
             }
             else if (ClubId == 230)
             {
-                GetActiveComponent = "Pritero";
+                clubIcon = "Pritero";
             }
             else if (ClubId == 124)
             {
-                GetActiveComponent = "FenratroMerelbeke";
+                clubIcon = "FenratroMerelbeke";
             }
             else if (ClubId == 825)
             {
-                GetActiveComponent = "CalveBex";
+                clubIcon = "CalveBex";
             }
             else if (ClubId == 925)
             {
-                GetActiveComponent = "Cyrelin";
+                clubIcon = "Cyrelin";
             }
             else if (ClubId == 753)
             {
-                GetActiveComponent = "TelviNo";
+                clubIcon = "TelviNo";
             }
             else if (ClubId == 991)
             {
-                GetActiveComponent = "QuaveNex";
+                clubIcon = "QuaveNex";
             }
             else if (ClubId == 60)
             {
-                GetActiveComponent = "ZalnoLio";
+                clubIcon = "ZalnoLio";
             }
             else if (ClubId == 401)
             {
-                GetActiveComponent = "Martinique";
+                clubIcon = "Martinique";
             }
             else if (ClubId == 484)
             {
-                GetActiveComponent = "DortaNex";
+                clubIcon = "DortaNex";
             }
             else if (ClubId == 663)
             {
-                GetActiveComponent = "PrilaLio";
+                clubIcon = "PrilaLio";
             }
             else if (ClubId == 791)
             {
-                GetActiveComponent = "TaldaNex";
+                clubIcon = "TaldaNex";
             }
             else if (ClubId == 811)
             {
-                GetActiveComponent = "FeelGood";
+                clubIcon = "FeelGood";
             }
             else if (ClubId == 234)
             {
-                GetActiveComponent = "NordaRix";
+                clubIcon = "NordaRix";
             }
             else if (ClubId == 994)
             {
-                GetActiveComponent = "Immune";
+                clubIcon = "Immune";
             }
             else if (ClubId == 1001)
             {
-                GetActiveComponent = "ValriNix";
+                clubIcon = "ValriNix";
             }
             else if (ClubId == 385)
             {
-                GetActiveComponent = "DrateTroBornem";
+                clubIcon = "DrateTroBornem";
             }
             else if (ClubId == 159)
             {
-                GetActiveComponent = "PelvaNor";
+                clubIcon = "PelvaNor";
             }
             else if (ClubId == 999)
             {
-                GetActiveComponent = "DrameDex";
+                clubIcon = "DrameDex";
             }
             else if (ClubId == 809)
             {
-                GetActiveComponent = "IMove";
+                clubIcon = "IMove";
             }
             else if (ClubId == 986)
             {
-                GetActiveComponent = "NorvoVex";
+                clubIcon = "NorvoVex";
             }
             else if (ClubId == 1008)
             {
-                GetActiveComponent = "FullCircle";
+                clubIcon = "FullCircle";
             }
             else if (ClubId == 995)
             {
-                GetActiveComponent = "AlriRo";
+                clubIcon = "AlriRo";
             }
             else if (ClubId == 1000)
             {
-                GetActiveComponent = "DrateTroPuurs";
+                clubIcon = "DrateTroPuurs";
             }
             else if (ClubId == 190)
             {
-                GetActiveComponent = "Paramount";
+                clubIcon = "Paramount";
             }
             else if (ClubId == 1012)
             {
-                GetActiveComponent = "VeldaZa";
+                clubIcon = "VeldaZa";
             }
             else if (ClubId == 1020)
             {
-                GetActiveComponent = "Fitters";
+                clubIcon = "Fitters";
             }
             else if (ClubId == 83)
             {
-                GetActiveComponent = "Zenraren";
+                clubIcon = "Zenraren";
             }
             else if (ClubId == 1017)
             {
-                GetActiveComponent = "Trigger";
+                clubIcon = "Trigger";
             }
             else if (ClubId == 21)
             {
-                GetActiveComponent = "CyvaRex";
+                clubIcon = "CyvaRex";
             }
             else if (ClubId == 728)
             {
-                GetActiveComponent = "Renmetro";
+                clubIcon = "Renmetro";
             }
             else if (ClubId == 1026)
             {
-                GetActiveComponent = "IxdaTra";
+                clubIcon = "IxdaTra";
             }
             else if (ClubId == 795)
             {
-                GetActiveComponent = "Infinity";
+                clubIcon = "Infinity";
             }
             else if (ClubId == 482)
             {
-                GetActiveComponent = "DradaTo";
+                clubIcon = "DradaTo";
             }
             else if (ClubId == 48)
             {
-                GetActiveComponent = "Okinawa";
+                clubIcon = "Okinawa";
             }
             else if (ClubId == 1023)
             {
-                GetActiveComponent = "TalmeTo";
+                clubIcon = "TalmeTo";
             }
             else if (ClubId == 424)
             {
-                GetActiveComponent = "Zallalio";
+                clubIcon = "Zallalio";
             }
             else if (ClubId == 1031)
             {
-                GetActiveComponent = "EVVALIN";
+                clubIcon = "EVVALIN";
             }
             else if (ClubId == 788)
             {
-                GetActiveComponent = "ZenleFen";
+                clubIcon = "ZenleFen";
             }
             else if (ClubId == 672)
             {
-                GetActiveComponent = "DorreRa";
+                clubIcon = "DorreRa";
             }
             else if (ClubId == 1007)
             {
-                GetActiveComponent = "BRASAVIO";
+                clubIcon = "BRASAVIO";
             }
             else if (ClubId == 1367)
             {
-                GetActiveComponent = "PrineVel";
+                clubIcon = "PrineVel";
             }
             else if (ClubId == 224)
             {
-                GetActiveComponent = "SelviTia";
+                clubIcon = "SelviTia";
             }
             else if (ClubId == 311)
             {
-                GetActiveComponent = "Mellerix";
+                clubIcon = "Mellerix";
             }
             else if (ClubId == 1441)
             {
-                GetActiveComponent = "SyteRel";
+                clubIcon = "SyteRel";
             }
             else if (ClubId == 486)
             {
-                GetActiveComponent = "PrideBex";
+                clubIcon = "PrideBex";
             }
             else if (ClubId == 262)
             {
-                GetActiveComponent = "ObvoDor";
+                clubIcon = "ObvoDor";
             }
             else if (ClubId == 827)
             {
-                GetActiveComponent = "Miterix";
+                clubIcon = "Miterix";
             }
             else if (ClubId == 993)
             {
-                GetActiveComponent = "RenlaVan";
+                clubIcon = "RenlaVan";
             }
             else if (ClubId == 1005)
             {
-                GetActiveComponent = "PellaTec";
+                clubIcon = "PellaTec";
             }
             else if (ClubId == 1470)
             {
-                GetActiveComponent = "ValvoVio";
+                clubIcon = "ValvoVio";
             }
             else if (ClubId == 461)
             {
-                GetActiveComponent = "CyteVel";
+                clubIcon = "CyteVel";
             }
             else if (ClubId == 779)
             {
-                GetActiveComponent = "TelnoRia";
+                clubIcon = "TelnoRia";
             }
             else if (ClubId == 661)
             {
-                GetActiveComponent = "SollaTix";
+                clubIcon = "SollaTix";
             }
             else if (ClubId == 886)
             {
-                GetActiveComponent = "Focus";
+                clubIcon = "Focus";
             }
             else if (ClubId == 468)
             {
-                GetActiveComponent = "ReMeDi";
+                clubIcon = "ReMeDi";
             }
             else if (ClubId == 898)
             {
-                GetActiveComponent = "ElraTix";
+                clubIcon = "ElraTix";
             }
             else if (ClubId == 944)
             {
-                GetActiveComponent = "Flow";
+                clubIcon = "Flow";
             }
             else if (ClubId == 1478)
             {
-                GetActiveComponent = "Jalnemex";
+                clubIcon = "Jalnemex";
             }
             else if (ClubId == 415)
             {
-                GetActiveComponent = "CALDAREX";
+                clubIcon = "CALDAREX";
             }
             else if (ClubId == 291)
             {
-                GetActiveComponent = "ElroLix";
+                clubIcon = "ElroLix";
             }
             else if (ClubId == 1476)
             {
-                GetActiveComponent = "ToBe";
+                clubIcon = "ToBe";
             }
             else if (ClubId == 362)
             {
-                GetActiveComponent = "Fitout";
+                clubIcon = "Fitout";
             }
             else if (ClubId == 891)
             {
-                GetActiveComponent = "Melvenia";
+                clubIcon = "Melvenia";
             }
             else if (ClubId == 969)
             {
-                GetActiveComponent = "Izegem";
+                clubIcon = "Izegem";
             }
             else if (ClubId == 973)
             {
-                GetActiveComponent = "CyreTix";
+                clubIcon = "CyreTix";
             }
             else if (ClubId == 801)
             {
-                GetActiveComponent = "Garvonor";
+                clubIcon = "Garvonor";
             }
             else if (ClubId == 1493)
             {
-                GetActiveComponent = "Profit";
+                clubIcon = "Profit";
             }
             else if (ClubId == 243)
             {
-                GetActiveComponent = "TorviTo";
+                clubIcon = "TorviTo";
             }
             else if (ClubId == 453)
             {
-                GetActiveComponent = "ObdeTra";
+                clubIcon = "ObdeTra";
             }
             else if (ClubId == 462)
             {
-                GetActiveComponent = "Lorvenor";
+                clubIcon = "Lorvenor";
             }
             else if (ClubId == 405)
             {
-                GetActiveComponent = "TalvoZo";
+                clubIcon = "TalvoZo";
             }
             else if (ClubId == 359)
             {
-                GetActiveComponent = "GarneTra";
+                clubIcon = "GarneTra";
             }
             else if (ClubId == 1496)
             {
-                GetActiveComponent = "AlreNo";
+                clubIcon = "AlreNo";
             }
             else if (ClubId == 928)
             {
-                GetActiveComponent = "MIBENEX";
+                clubIcon = "MIBENEX";
             }
             else if (ClubId == 422)
             {
-                GetActiveComponent = "LorviVexWilrijk";
+                clubIcon = "LorviVexWilrijk";
             }
             else if (ClubId == 742)
             {
-                GetActiveComponent = "UFit";
+                clubIcon = "UFit";
             }
             else if (ClubId == 117)
             {
-                GetActiveComponent = "TelveNia";
+                clubIcon = "TelveNia";
             }
             else if (ClubId == 458)
             {
-                GetActiveComponent = "DrateTroBoom";
+                clubIcon = "DrateTroBoom";
             }
             else if (ClubId == 1480)
             {
-                GetActiveComponent = "SolteTix";
+                clubIcon = "SolteTix";
             }
             else if (ClubId == 1506)
             {
-                GetActiveComponent = "PelroTia";
+                clubIcon = "PelroTia";
             }
             else if (ClubId == 1497)
             {
-                GetActiveComponent = "StrongBox";
+                clubIcon = "StrongBox";
             }
             else if (ClubId == 966)
             {
-                GetActiveComponent = "VelviVo";
+                clubIcon = "VelviVo";
             }
             else if (ClubId == 1508)
             {
-                GetActiveComponent = "LorreTia";
+                clubIcon = "LorreTia";
             }
             else if (ClubId == 1471)
             {
-                GetActiveComponent = "MisaVio";
+                clubIcon = "MisaVio";
             }
             else if (ClubId == 1513)
             {
-                GetActiveComponent = "WellaNo";
+                clubIcon = "WellaNo";
             }
             else if (ClubId == 1599)
             {
-                GetActiveComponent = "DorreNia";
+                clubIcon = "DorreNia";
             }
             else if (ClubId == 1619)
             {
-                GetActiveComponent = "AldaVia";
+                clubIcon = "AldaVia";
             }
             else if (ClubId == 1519)
             {
-                GetActiveComponent = "callaZo";
+                clubIcon = "callaZo";
             }
             else if (ClubId == 1440)
             {
-                GetActiveComponent = "VelmeRio";
+                clubIcon = "VelmeRio";
             }
             else if (ClubId == 1514)
             {
-                GetActiveComponent = "RenvoVia";
+                clubIcon = "RenvoVia";
             }
             else if (ClubId == 150)
             {
-                GetActiveComponent = "CalveVan";
+                clubIcon = "CalveVan";
             }
             else if (ClubId == 376)
             {
-                GetActiveComponent = "JalreZo";
+                clubIcon = "JalreZo";
             }
             else if (ClubId == 281)
             {
-                GetActiveComponent = "Grandslam";
+                clubIcon = "Grandslam";
             }
             else if (ClubId == 725)
             {
-                GetActiveComponent = "NRG";
+                clubIcon = "NRG";
             }
             else if (ClubId == 964)
             {
-                GetActiveComponent = "CymeNex";
+                clubIcon = "CymeNex";
             }
             else if (ClubId == 730)
             {
-                GetActiveComponent = "ThePark";
+                clubIcon = "ThePark";
             }
             else if (ClubId == 208)
             {
-                GetActiveComponent = "ValmeRio";
+                clubIcon = "ValmeRio";
             }
             else if (ClubId == 1644)
             {
-                GetActiveComponent = "SelviNo";
+                clubIcon = "SelviNo";
             }
             else if (ClubId == 45)
             {
-                GetActiveComponent = "WelveRia";
+                clubIcon = "WelveRia";
             }
             else if (ClubId == 227)
             {
-                GetActiveComponent = "OblaVan";
+                clubIcon = "OblaVan";
             }
             else if (ClubId == 519)
             {
-                GetActiveComponent = "Bramevik";
+                clubIcon = "Bramevik";
             }
             else if (ClubId == 215)
             {
-                GetActiveComponent = "Tallatro";
+                clubIcon = "Tallatro";
             }
             else if (ClubId == 1651)
             {
-                GetActiveComponent = "GalleNia";
+                clubIcon = "GalleNia";
             }
             else if (ClubId == 111)
             {
-                GetActiveComponent = "AldeRa";
+                clubIcon = "AldeRa";
             }
             else if (ClubId == 1657)
             {
-                GetActiveComponent = "GaldeTec";
+                clubIcon = "GaldeTec";
             }
             else if (ClubId == 1515)
             {
-                GetActiveComponent = "GartaRix";
+                clubIcon = "GartaRix";
             }
             else if (ClubId == 1684)
             {
-                GetActiveComponent = "BrideLix";
+                clubIcon = "BrideLix";
             }
             else if (ClubId == 879)
             {
-                GetActiveComponent = "RendaRio";
+                clubIcon = "RendaRio";
             }
             else if (ClubId == 1685)
             {
-                GetActiveComponent = "VallaRio";
+                clubIcon = "VallaRio";
             }
             else if (ClubId == 77)
             {
-                GetActiveComponent = "NordeVan";
+                clubIcon = "NordeVan";
             }
             else if (ClubId == 1620)
             {
-                GetActiveComponent = "Sysarel";
+                clubIcon = "Sysarel";
             }
             else if (ClubId == 1693)
             {
-                GetActiveComponent = "Mimeren";
+                clubIcon = "Mimeren";
             }
             else if (ClubId == 487)
             {
-                GetActiveComponent = "BridaVio";
+                clubIcon = "BridaVio";
             }
             else if (ClubId == 933)
             {
-                GetActiveComponent = "NordeLia";
+                clubIcon = "NordeLia";
             }
             else if (ClubId == 1623)
             {
-                GetActiveComponent = "AlteRix";
+                clubIcon = "AlteRix";
             }
             else if (ClubId == 1647)
             {
-                GetActiveComponent = "BeYourself";
+                clubIcon = "BeYourself";
             }
             else if (ClubId == 1638)
             {
-                GetActiveComponent = "IxteTro";
+                clubIcon = "IxteTro";
             }
             else if (ClubId == 1637)
             {
-                GetActiveComponent = "PelmeRio";
+                clubIcon = "PelmeRio";
             }
             else if (ClubId == 1707)
             {
-                GetActiveComponent = "NorsaRel";
+                clubIcon = "NorsaRel";
             }
             else if (ClubId == 1715)
             {
-                GetActiveComponent = "CalvaRel";
+                clubIcon = "CalvaRel";
             }
             else if (ClubId == 938)
             {
-                GetActiveComponent = "ObroZo";
+                clubIcon = "ObroZo";
             }
             else if (ClubId == 1713)
             {
-                GetActiveComponent = "TalraVel";
+                clubIcon = "TalraVel";
             }
             else if (ClubId == 1717)
             {
-                GetActiveComponent = "GalveTor";
+                clubIcon = "GalveTor";
             }
             else if (ClubId == 68)
             {
-                GetActiveComponent = "Eltavia";
+                clubIcon = "Eltavia";
             }
             else if (ClubId == 1709)
             {
-                GetActiveComponent = "EvnoVik";
+                clubIcon = "EvnoVik";
             }
             else if (ClubId == 1714)
             {
-                GetActiveComponent = "CyneTia";
+                clubIcon = "CyneTia";
             }
             else if (ClubId == 467)
             {
-                GetActiveComponent = "DrateTroMechelen";
+                clubIcon = "DrateTroMechelen";
             }
             else if (ClubId == 416)
             {
-                GetActiveComponent = "ElsaTor";
+                clubIcon = "ElsaTor";
             }
             else if (ClubId == 1725)
             {
-                GetActiveComponent = "BralaVan";
+                clubIcon = "BralaVan";
             }
             else if (ClubId == 985)
             {
-                GetActiveComponent = "ObteNix";
+                clubIcon = "ObteNix";
             }
             else if (ClubId == 522)
             {
-                GetActiveComponent = "FenratroClubs";
+                clubIcon = "FenratroClubs";
             }
             else if (ClubId == 1692)
             {
-                GetActiveComponent = "QuaviVan";
+                clubIcon = "QuaviVan";
             }
             else if (ClubId == 1719)
             {
-                GetActiveComponent = "AlvoTor";
+                clubIcon = "AlvoTor";
             }
             else if (ClubId == 1728)
             {
-                GetActiveComponent = "Cysator";
+                clubIcon = "Cysator";
             }
             else if (ClubId == 971)
             {
-                GetActiveComponent = "SelnoLin";
+                clubIcon = "SelnoLin";
             }
             else if (ClubId == 465)
             {
-                GetActiveComponent = "Telnovo";
+                clubIcon = "Telnovo";
             }
             else if (ClubId == 535)
             {
-                GetActiveComponent = "DralaLor";
+                clubIcon = "DralaLor";
             }
             else if (ClubId == 1742)
             {
-                GetActiveComponent = "Norvania";
+                clubIcon = "Norvania";
             }
             else if (ClubId == 1740)
             {
-                GetActiveComponent = "SyreTia";
+                clubIcon = "SyreTia";
             }
             else if (ClubId == 488)
             {
-                GetActiveComponent = "SybeVex";
+                clubIcon = "SybeVex";
             }
             else if (ClubId == 1698)
             {
-                GetActiveComponent = "GarteVel";
+                clubIcon = "GarteVel";
             }
             else if (ClubId == 284)
             {
-                GetActiveComponent = "Galvenor";
+                clubIcon = "Galvenor";
             }
             else if (ClubId == 395)
             {
-                GetActiveComponent = "TorroZo";
+                clubIcon = "TorroZo";
             }
             else if (ClubId == 1716)
             {
-                GetActiveComponent = "FenriTra";
+                clubIcon = "FenriTra";
             }
             else if (ClubId == 1738)
             {
-                GetActiveComponent = "TelbeVia";
+                clubIcon = "TelbeVia";
             }
             else if (ClubId == 1018)
             {
-                GetActiveComponent = "GardeDor";
+                clubIcon = "GardeDor";
             }
             else if (ClubId == 1755)
             {
-                GetActiveComponent = "ObmeRex";
+                clubIcon = "ObmeRex";
             }
             else if (ClubId == 1694)
             {
-                GetActiveComponent = "RALSARIO";
+                clubIcon = "RALSARIO";
             }
             else if (ClubId == 1708)
             {
-                GetActiveComponent = "Torvirex";
+                clubIcon = "Torvirex";
             }
             else if (ClubId == 1761)
             {
-                GetActiveComponent = "HeyYou";
+                clubIcon = "HeyYou";
             }
             else if (ClubId == 1764)
             {
-                GetActiveComponent = "MelriLin";
+                clubIcon = "MelriLin";
             }
             else if (ClubId == 1768)
             {
-                GetActiveComponent = "TheCave";
+                clubIcon = "TheCave";
             }
             else if (ClubId == 273)
             {
-                GetActiveComponent = "Calvevia";
+                clubIcon = "Calvevia";
             }
             else if (ClubId == 1772)
             {
-                GetActiveComponent = "BradeRel";
+                clubIcon = "BradeRel";
             }
             else if (ClubId == 1776)
             {
-                GetActiveComponent = "Calnerix";
+                clubIcon = "Calnerix";
             }
             else if (ClubId == 384)
             {
-                GetActiveComponent = "Syberio";
+                clubIcon = "Syberio";
             }
             else if (ClubId == 1752)
             {
-                GetActiveComponent = "Fit";
+                clubIcon = "Fit";
             }
             else if (ClubId == 9)
             {
-                GetActiveComponent = "MiroVan";
+                clubIcon = "MiroVan";
             }
             else if (ClubId == 1785)
             {
-                GetActiveComponent = "MiveFen";
+                clubIcon = "MiveFen";
             }
             else if (ClubId == 1783)
             {
-                GetActiveComponent = "TheVault";
+                clubIcon = "TheVault";
             }
             else if (ClubId == 1767)
             {
-                GetActiveComponent = "FenneTec";
+                clubIcon = "FenneTec";
             }
             else if (ClubId == 1781)
             {
-                GetActiveComponent = "BrireVo";
+                clubIcon = "BrireVo";
             }
             else if (ClubId == 894)
             {
-                GetActiveComponent = "LorviVexTremelo";
+                clubIcon = "LorviVexTremelo";
             }
             else if (ClubId == 961)
             {
-                GetActiveComponent = "GalriMex";
+                clubIcon = "GalriMex";
             }
             else if (ClubId == 242)
             {
-                GetActiveComponent = "FenleMex";
+                clubIcon = "FenleMex";
             }
             else if (ClubId == 1475)
             {
-                GetActiveComponent = "BlackBox";
+                clubIcon = "BlackBox";
             }
             else if (ClubId == 258)
             {
-                GetActiveComponent = "TorbeNo";
+                clubIcon = "TorbeNo";
             }
             else if (ClubId == 360)
             {
-                GetActiveComponent = "ElbeRex";
+                clubIcon = "ElbeRex";
             }
             else if (ClubId == 1804)
             {
-                GetActiveComponent = "BrareLix";
+                clubIcon = "BrareLix";
             }
             else if (ClubId == 1488)
             {
-                GetActiveComponent = "Thermen";
+                clubIcon = "Thermen";
             }
             else if (ClubId == 1794)
             {
-                GetActiveComponent = "IxsaRel";
+                clubIcon = "IxsaRel";
             }
             else if (ClubId == 755)
             {
-                GetActiveComponent = "Alratix";
+                clubIcon = "Alratix";
             }
             else if (ClubId == 1815)
             {
-                GetActiveComponent = "Alvalor";
+                clubIcon = "Alvalor";
             }
             else if (ClubId == 1821)
             {
-                GetActiveComponent = "CybeLor";
+                clubIcon = "CybeLor";
             }
             else if (ClubId == 1784)
             {
-                GetActiveComponent = "AlmeTor";
+                clubIcon = "AlmeTor";
             }
             else if (ClubId == 1223)
             {
-                GetActiveComponent = "Midavia";
+                clubIcon = "Midavia";
             }
             else if (ClubId == 1805)
             {
-                GetActiveComponent = "FunctionalFitness";
+                clubIcon = "FunctionalFitness";
             }
             else if (ClubId == 1799)
             {
-                GetActiveComponent = "TheVibe";
+                clubIcon = "TheVibe";
             }
             else if (ClubId == 1831)
             {
-                GetActiveComponent = "Valnetec";
+                clubIcon = "Valnetec";
             }
             else if (ClubId == 228)
             {
-                GetActiveComponent = "RalmeVex";
+                clubIcon = "RalmeVex";
             }
             else if (ClubId == 1267)
             {
-                GetActiveComponent = "ValriTix";
+                clubIcon = "ValriTix";
             }
             else if (ClubId == 1824)
             {
-                GetActiveComponent = "Garbero";
+                clubIcon = "Garbero";
             }
             else if (ClubId == 1839)
             {
-                GetActiveComponent = "QuaviTia";
+                clubIcon = "QuaviTia";
             }
             else if (ClubId == 959)
             {
-                GetActiveComponent = "Sellalix";
+                clubIcon = "Sellalix";
             }
             else if (ClubId == 1844)
             {
-                GetActiveComponent = "BririLix";
+                clubIcon = "BririLix";
             }
             else if (ClubId == 1820)
             {
-                GetActiveComponent = "Elvora";
+                clubIcon = "Elvora";
             }
             else if (ClubId == 1840)
             {
-                GetActiveComponent = "SolmeRex";
+                clubIcon = "SolmeRex";
             }
             else if (ClubId == 1816)
             {
-                GetActiveComponent = "PririZo";
+                clubIcon = "PririZo";
             }
             else if (ClubId == 1835)
             {
-                GetActiveComponent = "ZenbeRix";
+                clubIcon = "ZenbeRix";
             }
             else if (ClubId == 1827)
             {
-                GetActiveComponent = "Traind";
+                clubIcon = "Traind";
             }
             else if (ClubId == 1833)
             {
-                GetActiveComponent = "AlnoVel";
+                clubIcon = "AlnoVel";
             }
             else if (ClubId == 99)
             {
-                GetActiveComponent = "JalmeTix";
+                clubIcon = "JalmeTix";
             }
             else if (ClubId == 1849)
             {
-                GetActiveComponent = "CyteVik";
+                clubIcon = "CyteVik";
             }
             else if (ClubId == 1841)
             {
-                GetActiveComponent = "Body20Aalst";
+                clubIcon = "Body20Aalst";
             }
             else if (ClubId == 1842)
             {
-                GetActiveComponent = "Body20Wilrijk";
+                clubIcon = "Body20Wilrijk";
             }
             else if (ClubId == 439)
             {
-                GetActiveComponent = "GalraDex";
+                clubIcon = "GalraDex";
             }
             else if (ClubId == 1851)
             {
-                GetActiveComponent = "RensaFen";
+                clubIcon = "RensaFen";
             }
             else if (ClubId == 981)
             {
-                GetActiveComponent = "BelteRen";
+                clubIcon = "BelteRen";
             }
             else if (ClubId == 892)
             {
-                GetActiveComponent = "WelviLia";
+                clubIcon = "WelviLia";
             }
             else if (ClubId == 177)
             {
-                GetActiveComponent = "TelraVia";
+                clubIcon = "TelraVia";
             }
             else if (ClubId == 1867)
             {
-                GetActiveComponent = "NordanoTienen";
+                clubIcon = "NordanoTienen";
             }
             else if (ClubId == 1871)
             {
-                GetActiveComponent = "NordanoAarschot";
+                clubIcon = "NordanoAarschot";
             }
             else if (ClubId == 1872)
             {
-                GetActiveComponent = "NordanoTurnhout";
+                clubIcon = "NordanoTurnhout";
             }
             else if (ClubId == 130)
             {
-                GetActiveComponent = "Lanritra";
+                clubIcon = "Lanritra";
             }
             else if (ClubId == 1806)
             {
-                GetActiveComponent = "Soldavo";
+                clubIcon = "Soldavo";
             }
             else if (ClubId == 1825)
             {
-                GetActiveComponent = "Torlador";
+                clubIcon = "Torlador";
             }
             else if (ClubId == 1873)
             {
-                GetActiveComponent = "QualaRex";
+                clubIcon = "QualaRex";
             }
             else if (ClubId == 1869)
             {
-                GetActiveComponent = "NortaVel";
+                clubIcon = "NortaVel";
             }
             else if (ClubId == 1882)
             {
-                GetActiveComponent = "WelveLor";
+                clubIcon = "WelveLor";
             }
             else if (ClubId == 1886)
             {
-                GetActiveComponent = "AlleVio";
+                clubIcon = "AlleVio";
             }
             else if (ClubId == 1883)
             {
-                GetActiveComponent = "TelriLix";
+                clubIcon = "TelriLix";
             }
             else if (ClubId == 1877)
             {
-                GetActiveComponent = "LorlaTo";
+                clubIcon = "LorlaTo";
             }
             else if (ClubId == 1893)
             {
-                GetActiveComponent = "TorraTo";
+                clubIcon = "TorraTo";
             }
             else if (ClubId == 1861)
             {
-                GetActiveComponent = "AlleVio";
+                clubIcon = "AlleVio";
             }
             else if (ClubId == 1759)
             {
-                GetActiveComponent = "TorveNoGym";
+                clubIcon = "TorveNoGym";
             }
             else if (ClubId == 1881)
             {
-                GetActiveComponent = "LorlaNix";
+                clubIcon = "LorlaNix";
             }
             else if (ClubId == 1868)
             {
-                GetActiveComponent = "LanriTo";
+                clubIcon = "LanriTo";
             }
             else if (ClubId == 1884)
             {
-                GetActiveComponent = "MiveLix";
+                clubIcon = "MiveLix";
             }
             else if (ClubId == 1704)
             {
-                GetActiveComponent = "VELVALIX";
+                clubIcon = "VELVALIX";
             }
             else if (ClubId == 1828)
             {
-                GetActiveComponent = "GarbeRa";
+                clubIcon = "GarbeRa";
             }
             else if (ClubId == 1880)
             {
-                GetActiveComponent = "WelvoLin";
+                clubIcon = "WelvoLin";
             }
             else if (ClubId == 333)
             {
-                GetActiveComponent = "QuavaZa";
+                clubIcon = "QuavaZa";
             }
             else if (ClubId == 1887)
             {
-                GetActiveComponent = "BelroLix";
+                clubIcon = "BelroLix";
             }
             else if (ClubId == 1906)
             {
-                GetActiveComponent = "EvriTor";
+                clubIcon = "EvriTor";
             }
             else if (ClubId == 1899)
             {
-                GetActiveComponent = "Bleau";
+                clubIcon = "Bleau";
             }
             else if (ClubId == 1889)
             {
-                GetActiveComponent = "AlriRoDeinze";
+                clubIcon = "AlriRoDeinze";
             }
             else if (ClubId == 1890)
             {
-                GetActiveComponent = "AlriRoGeraardsbergen";
+                clubIcon = "AlriRoGeraardsbergen";
             }
             else if (ClubId == 1891)
             {
-                GetActiveComponent = "AlriRoNinove";
+                clubIcon = "AlriRoNinove";
             }
             else if (ClubId == 1892)
             {
-                GetActiveComponent = "AlriRoZottegem";
+                clubIcon = "AlriRoZottegem";
             }
             else if (ClubId == 1912)
             {
-                GetActiveComponent = "GalvaZo";
+                clubIcon = "GalvaZo";
             }
             else if (ClubId == 1904)
             {
-                GetActiveComponent = "ValvoVioNieuwpoort";
+                clubIcon = "ValvoVioNieuwpoort";
             }
             else if (ClubId == 700)
             {
-                GetActiveComponent = "TelriRex";
+                clubIcon = "TelriRex";
             }
             else if (ClubId == 1778)
             {
-                GetActiveComponent = "MileTia";
+                clubIcon = "MileTia";
             }
             else if (ClubId == 1850)
             {
-                GetActiveComponent = "BriveRix";
+                clubIcon = "BriveRix";
             }
             else if (ClubId == 495)
             {
-                GetActiveComponent = "QuavoDex";
+                clubIcon = "QuavoDex";
             }
             else if (ClubId == 1934)
             {
-                GetActiveComponent = "SeltaRio";
+                clubIcon = "SeltaRio";
             }
             else if (ClubId == 1933)
             {
-                GetActiveComponent = "Garrezo";
+                clubIcon = "Garrezo";
             }
             else if (ClubId == 1908)
             {
-                GetActiveComponent = "TaldaTia";
+                clubIcon = "TaldaTia";
             }
             else if (ClubId == 1909)
             {
-                GetActiveComponent = "NordaLix";
+                clubIcon = "NordaLix";
             }
             else if (ClubId == 1747)
             {
-                GetActiveComponent = "VelnoNor";
+                clubIcon = "VelnoNor";
             }
             else if (ClubId == 1924)
             {
-                GetActiveComponent = "NordanoDiest";
+                clubIcon = "NordanoDiest";
             }
             else if (ClubId == 1938)
             {
-                GetActiveComponent = "DalteLix";
+                clubIcon = "DalteLix";
             }
             else if (ClubId == 1481)
             {
-                GetActiveComponent = "DalnoVel";
+                clubIcon = "DalnoVel";
             }
             else if (ClubId == 1967)
             {
-                GetActiveComponent = "FenleRo";
+                clubIcon = "FenleRo";
             }
             else if (ClubId == 1972)
             {
-                GetActiveComponent = "CyveTix";
+                clubIcon = "CyveTix";
             }
             else if (ClubId == 1974)
             {
-                GetActiveComponent = "AfterburnLochristi";
+                clubIcon = "AfterburnLochristi";
             }
             else if (ClubId == 1975)
             {
-                GetActiveComponent = "LanriRo";
+                clubIcon = "LanriRo";
             }
             else if (ClubId == 643)
             {
-                GetActiveComponent = "DorbeFen";
+                clubIcon = "DorbeFen";
             }
             else if (ClubId == 240)
             {
-                GetActiveComponent = "CalvoRia";
+                clubIcon = "CalvoRia";
             }
             else if (ClubId == 1969)
             {
-                GetActiveComponent = "FenratroClubstEilandje";
+                clubIcon = "FenratroClubstEilandje";
             }
             else if (ClubId == 164)
             {
-                GetActiveComponent = "Ralbebex";
+                clubIcon = "Ralbebex";
             }
             else if (ClubId == 52)
             {
-                GetActiveComponent = "Zallafen";
+                clubIcon = "Zallafen";
             }
             else if (ClubId == 1745)
             {
-                GetActiveComponent = "SydaRix";
+                clubIcon = "SydaRix";
             }
             else if (ClubId == 1989)
             {
-                GetActiveComponent = "Norvedor";
+                clubIcon = "Norvedor";
             }
             else if (ClubId == 1992)
             {
-                GetActiveComponent = "CalbeLia";
+                clubIcon = "CalbeLia";
             }
             else if (ClubId == 1977)
             {
-                GetActiveComponent = "MyFitness";
+                clubIcon = "MyFitness";
             }
             else if (ClubId == 2006)
             {
-                GetActiveComponent = "Sybelix";
+                clubIcon = "Sybelix";
             }
             else if (ClubId == 2007)
             {
-                GetActiveComponent = "TelnoLix";
+                clubIcon = "TelnoLix";
             }
             else if (ClubId == 307)
             {
-                GetActiveComponent = "EvvaRix";
+                clubIcon = "EvvaRix";
             }
             else if (ClubId == 2013)
             {
-                GetActiveComponent = "DorleLor";
+                clubIcon = "DorleLor";
             }
             else if (ClubId == 1962)
             {
-                GetActiveComponent = "BraleTix";
+                clubIcon = "BraleTix";
             }
             else if (ClubId == 2016)
             {
-                GetActiveComponent = "SellenexTanger";
+                clubIcon = "SellenexTanger";
             }
             else if (ClubId == 2018)
             {
-                GetActiveComponent = "SellenexMeknes";
+                clubIcon = "SellenexMeknes";
             }
             else if (ClubId == 2019)
             {
-                GetActiveComponent = "SellenexFes";
+                clubIcon = "SellenexFes";
             }
             else if (ClubId == 2020)
             {
-                GetActiveComponent = "SellenexFesII";
+                clubIcon = "SellenexFesII";
             }
             else if (ClubId == 2021)
             {
-                GetActiveComponent = "SellenexAkesbi";
+                clubIcon = "SellenexAkesbi";
             }
             else if (ClubId == 2022)
             {
-                GetActiveComponent = "SellenexLadies";
+                clubIcon = "SellenexLadies";
             }
             else if (ClubId == 2028)
             {
-                GetActiveComponent = "CyvaVan";
+                clubIcon = "CyvaVan";
             }
             else if (ClubId == 2027)
             {
-                GetActiveComponent = "EldaFen";
+                clubIcon = "EldaFen";
             }
             else if (ClubId == 2026)
             {
-                GetActiveComponent = "ZenneBex";
+                clubIcon = "ZenneBex";
             }
             else if (ClubId == 2035)
             {
-                GetActiveComponent = "PrineLix";
+                clubIcon = "PrineLix";
             }
             else if (ClubId == 2036)
             {
-                GetActiveComponent = "TalmeFen";
+                clubIcon = "TalmeFen";
             }
             else if (ClubId == 2034)
             {
-                GetActiveComponent = "ElvoTro";
+                clubIcon = "ElvoTro";
             }
             else if (ClubId == 2044)
             {
-                GetActiveComponent = "Talnoro";
+                clubIcon = "Talnoro";
             }
             else if (ClubId == 2047)
             {
-                GetActiveComponent = "RallaZa";
+                clubIcon = "RallaZa";
             }
             else if (ClubId == 2053)
             {
-                GetActiveComponent = "Belvatia";
+                clubIcon = "Belvatia";
             }
             else if (ClubId == 2049)
             {
-                GetActiveComponent = "DratelinOudenburg";
+                clubIcon = "DratelinOudenburg";
             }
             else if (ClubId == 1748)
             {
-                GetActiveComponent = "Dratelin";
+                clubIcon = "Dratelin";
             }
             else if (ClubId == 908)
             {
-                GetActiveComponent = "DrateLinMechelen";
+                clubIcon = "DrateLinMechelen";
             }
             else if (ClubId == 2065)
             {
-                GetActiveComponent = "Tribe";
+                clubIcon = "Tribe";
             }
             else if (ClubId == 2051)
             {
-                GetActiveComponent = "Calvorix";
+                clubIcon = "Calvorix";
             }
             else if (ClubId == 2014)
             {
-                GetActiveComponent = "BSP";
+                clubIcon = "BSP";
             }
             else if (ClubId == 2054)
             {
-                GetActiveComponent = "Fenvafen";
+                clubIcon = "Fenvafen";
             }
             else if (ClubId == 2082)
             {
-                GetActiveComponent = "GalvoVo";
+                clubIcon = "GalvoVo";
             }
             else if (ClubId == 1965)
             {
-                GetActiveComponent = "Talmeria";
+                clubIcon = "Talmeria";
             }
             else if (ClubId == 1954)
             {
-                GetActiveComponent = "Dornebex";
+                clubIcon = "Dornebex";
             }
             else if (ClubId == 2058)
             {
-                GetActiveComponent = "SHB";
+                clubIcon = "SHB";
             }
             else if (ClubId == 2009)
             {
-                GetActiveComponent = "DoIt";
+                clubIcon = "DoIt";
             }
             else if (ClubId == 2074)
             {
-                GetActiveComponent = "PHP";
+                clubIcon = "PHP";
             }
             else if (ClubId == 792)
             {
-                GetActiveComponent = "tormerel";
+                clubIcon = "tormerel";
             }
             else if (ClubId == 2090)
             {
-                GetActiveComponent = "jalviro";
+                clubIcon = "jalviro";
             }
             else
             {
                 // Matches the fallback in GetActiveComponent, so that unknown clubs map to the
                 // same entry in both methods.
-                GetActiveComponent = "Icon";
+                clubIcon = "Icon";
             }
 
-            return GetActiveComponent;
+            return clubIcon;
         }
 
         /// <summary>
