@@ -11,7 +11,7 @@ namespace MyClubApp
     {
         public static SettingModel settingModel;
         public static bool IsPayment;
-        public static bool LoginStausForIconChanged;
+        public static bool LoginStatusForIconChanged;
 
         public static bool IsLogout => settingModel?.UserModel == null;
 

@@ -74,7 +74,7 @@ namespace MyClubApp.Droid
             DependencyService.Register<MyClubApp.Helpers.IMediaService, Services.MediaService>();
             DependencyService.Register<MyClubApp.Helpers.ICustomToastService, Services.CustomToastService>();
             DependencyService.Register<MyClubApp.Helpers.IKeyboardDismissalService, Services.KeyboardDismissalService>();
-            DependencyService.Register<MyClubApp.Helpers.INotchSevice, Services.NotchSevice>();
+            DependencyService.Register<MyClubApp.Helpers.INotchService, Services.NotchService>();
             DependencyService.Register<MyClubApp.Helpers.IDownloader, Services.AndroidDownloader>();
             DependencyService.Register<MyClubApp.Helpers.ICalendarControlService, Services.CalendarControlService>();
             DependencyService.Register<MyClubApp.Helpers.ICloseApplication, Services.CloseApplication>();

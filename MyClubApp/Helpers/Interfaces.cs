@@ -37,7 +37,7 @@ namespace MyClubApp.Helpers
         void DismissKeyboard();
     }
 
-    public interface INotchSevice
+    public interface INotchService
     {
         int getNotchHeight();
     }

@@ -20,7 +20,7 @@ namespace MyClubApp.Tests
         {
             Host.Reset(generalSettings);
             Launcher.Start();
-            App.LoginStausForIconChanged = App.IsLogout;
+            App.LoginStatusForIconChanged = App.IsLogout;
             return (ChangeIconService)DependencyService.Get<IChangeIconService>();
         }
 
@@ -45,7 +45,7 @@ namespace MyClubApp.Tests
             Assert.IsType<MainActivity>(AndroidDevice.CurrentActivity);
             Assert.NotSame(old, AndroidDevice.CurrentActivity);
             Assert.IsType<SplashView>(RootPage);
-            Assert.True(App.LoginStausForIconChanged);
+            Assert.True(App.LoginStatusForIconChanged);
         }
 
         [Fact]
@@ -56,7 +56,7 @@ namespace MyClubApp.Tests
             service.ChangeIcon(226);
 
             Assert.IsType<LoginView>(RootPage);
-            Assert.False(App.LoginStausForIconChanged);
+            Assert.False(App.LoginStatusForIconChanged);
         }
 
         [Fact]

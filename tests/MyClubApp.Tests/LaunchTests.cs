@@ -51,7 +51,7 @@ namespace MyClubApp.Tests
             Assert.NotNull(DependencyService.Get<IMediaService>());
             Assert.NotNull(DependencyService.Get<ICustomToastService>());
             Assert.NotNull(DependencyService.Get<IKeyboardDismissalService>());
-            Assert.NotNull(DependencyService.Get<INotchSevice>());
+            Assert.NotNull(DependencyService.Get<INotchService>());
             Assert.NotNull(DependencyService.Get<IDownloader>());
             Assert.NotNull(DependencyService.Get<ICalendarControlService>());
             Assert.NotNull(DependencyService.Get<ICloseApplication>());

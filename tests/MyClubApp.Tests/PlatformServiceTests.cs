@@ -105,10 +105,10 @@ namespace MyClubApp.Tests
         [Fact]
         public void NotchHeightIsTheStatusBarHeightInDp()
         {
-            Assert.Equal(24, DependencyService.Get<INotchSevice>().getNotchHeight());
+            Assert.Equal(24, DependencyService.Get<INotchService>().getNotchHeight());
 
             AndroidDevice.StatusBarHeightDp = null;
-            Assert.Equal(-1, DependencyService.Get<INotchSevice>().getNotchHeight());
+            Assert.Equal(-1, DependencyService.Get<INotchService>().getNotchHeight());
         }
 
         [Fact]

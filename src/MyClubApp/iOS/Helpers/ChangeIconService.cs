@@ -112,12 +112,12 @@ namespace MyClubApp.iOS.Helpers
                         if (!App.IsLogout)
                         {
                             Xamarin.Forms.Application.Current.MainPage = new NavigationPage(new SplashView());
-                            App.LoginStausForIconChanged = true;
+                            App.LoginStatusForIconChanged = true;
                         }
                         else
                         {
                             Xamarin.Forms.Application.Current.MainPage = new NavigationPage(new LoginView());
-                            App.LoginStausForIconChanged = false;
+                            App.LoginStatusForIconChanged = false;
                         }
 
                     }

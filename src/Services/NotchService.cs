@@ -7,7 +7,7 @@ using Xamarin.Forms;
 
 namespace MyClubApp.Droid.Services
 {
-    public class NotchSevice : INotchSevice
+    public class NotchService : INotchService
     {
         /// <summary>
         /// Returns the status bar height in dp, or -1 when the system dimension is missing or the
