@@ -28,9 +28,6 @@ namespace MyClubApp.Droid.Services
         /// </summary>
         public void RemoveEvent(GroupItemModel model)
         {
-            var StartTime = model.StartTime;
-            var StopTime = model.StopTime;
-
             try
             {
                 Context context = Android.App.Application.Context;
@@ -60,8 +57,8 @@ namespace MyClubApp.Droid.Services
 
                 if (cursor.Count > 0)
                 {
-                    var start = GetDateAsAndroidMS(StartTime);
-                    var end = GetDateAsAndroidMS(StopTime);
+                    var start = GetDateAsAndroidMS(model.StartTime);
+                    var end = GetDateAsAndroidMS(model.StopTime);
 
                     while (cursor.MoveToNext())
                     {
@@ -95,8 +92,6 @@ namespace MyClubApp.Droid.Services
         {
             try
             {
-                var StartTime = group.StartTime;
-                var StopTime = group.StopTime;
                 Context context = Android.App.Application.Context;
                 if (context == null)
                     return;
@@ -127,7 +122,7 @@ namespace MyClubApp.Droid.Services
                 eventValues.Put("eventTimezone", Java.Util.TimeZone.Default.ID);
                 // This only flags the event; no reminder row is inserted here.
                 eventValues.Put("hasAlarm", true);
-                var created = crudResolver.Insert(Android.Provider.CalendarContract.Events.ContentUri, eventValues);
+                crudResolver.Insert(Android.Provider.CalendarContract.Events.ContentUri, eventValues);
             }
             catch (Exception ex)
             {
