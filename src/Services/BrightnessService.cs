@@ -13,7 +13,7 @@ namespace MyClubApp.Droid.Services
         [Obsolete]
         public float GetBrightness()
         {
-            return (float)global::Android.Provider.Settings.System.GetInt(MainActivity.thisMainActivity.ContentResolver, global::Android.Provider.Settings.System.ScreenBrightness);
+            return global::Android.Provider.Settings.System.GetInt(MainActivity.thisMainActivity.ContentResolver, global::Android.Provider.Settings.System.ScreenBrightness);
         }
 
         [Obsolete]

@@ -20,7 +20,7 @@ namespace MyClubApp.Droid.Services
         /// </summary>
         public Theme GetOperatingSystemTheme()
         {
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 8)
+            if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.Froyo)
             {
                 // NightMask drops the other UiMode bits, such as the device type.
                 UiMode uiModeFlags = (CrossCurrentActivity.Current.AppContext.Resources.Configuration.UiMode & UiMode.NightMask);

@@ -23,7 +23,7 @@ namespace MyClubApp.Droid.Services
 
         public void SetDefaultTheme()
         {
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 23)
+            if (Android.OS.Build.VERSION.SdkInt >= BuildVersionCodes.M)
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
@@ -42,7 +42,7 @@ namespace MyClubApp.Droid.Services
         /// </summary>
         public void SetTheme(string ColorCode)
         {
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 23)
+            if (Android.OS.Build.VERSION.SdkInt >= BuildVersionCodes.M)
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
@@ -66,7 +66,7 @@ namespace MyClubApp.Droid.Services
 
         public void SetDarkTheme()
         {
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 23)
+            if (Android.OS.Build.VERSION.SdkInt >= BuildVersionCodes.M)
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
@@ -79,7 +79,7 @@ namespace MyClubApp.Droid.Services
 
         public void SetLightTheme()
         {
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 23)
+            if (Android.OS.Build.VERSION.SdkInt >= BuildVersionCodes.M)
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
@@ -100,7 +100,7 @@ namespace MyClubApp.Droid.Services
         {
             try
             {
-                if (IsTransparent && (int)Android.OS.Build.VERSION.SdkInt >= 19)
+                if (IsTransparent && Android.OS.Build.VERSION.SdkInt >= BuildVersionCodes.Kitkat)
                 {
                     var window = GetCurrentWindow();
                     if (Application.Current.RequestedTheme == OSAppTheme.Dark)
@@ -109,7 +109,7 @@ namespace MyClubApp.Droid.Services
                         window.SetStatusBarColor(Color.Transparent);
                         // LayoutStable with LayoutFullscreen extends content under the status bar
                         // while keeping the insets fixed.
-                        var flags = (SystemUiFlags)(SystemUiFlags.LayoutStable | SystemUiFlags.LayoutFullscreen);
+                        var flags = SystemUiFlags.LayoutStable | SystemUiFlags.LayoutFullscreen;
                         window.DecorView.SystemUiVisibility = (StatusBarVisibility)flags;
                     }
                     else
@@ -117,7 +117,7 @@ namespace MyClubApp.Droid.Services
                         window.SetNavigationBarColor(Color.ParseColor("#ffffff"));
                         window.SetStatusBarColor(Color.Transparent);
                         // LightNavigationBar gives dark navigation icons on the white bar.
-                        var flags = (SystemUiFlags)(SystemUiFlags.LayoutStable | SystemUiFlags.LayoutFullscreen | SystemUiFlags.LightNavigationBar);
+                        var flags = SystemUiFlags.LayoutStable | SystemUiFlags.LayoutFullscreen | SystemUiFlags.LightNavigationBar;
                         window.DecorView.SystemUiVisibility = (StatusBarVisibility)flags;
                     }
                 }
@@ -135,8 +135,8 @@ namespace MyClubApp.Droid.Services
         Window GetCurrentWindow()
         {
             var window = CrossCurrentActivity.Current.Activity.Window;
-            window.ClearFlags((WindowManagerFlags)WindowManagerFlags.TranslucentStatus);
-            window.AddFlags((WindowManagerFlags)WindowManagerFlags.DrawsSystemBarBackgrounds);
+            window.ClearFlags(WindowManagerFlags.TranslucentStatus);
+            window.AddFlags(WindowManagerFlags.DrawsSystemBarBackgrounds);
             return window;
         }
 

@@ -13,7 +13,7 @@ namespace Android.OS
         public void PutString(string key, string value) => values[key] = value;
     }
 
-    public enum BuildVersionCodes { O = 26 }
+    public enum BuildVersionCodes { Froyo = 8, Kitkat = 19, M = 23, O = 26 }
 
     public static class Build
     {
