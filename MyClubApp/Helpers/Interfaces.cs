@@ -49,7 +49,7 @@ namespace MyClubApp.Helpers
     public interface IDownloader
     {
         event EventHandler<DownloadEventArgs> OnFileDownloaded;
-        void DownloadFile(string url, string folder);
+        void DownloadFile(string url, string fileName);
     }
 
     public interface ICalendarControlService

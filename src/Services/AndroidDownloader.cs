@@ -17,10 +17,10 @@ namespace MyClubApp.Droid.Services
         public event EventHandler<DownloadEventArgs> OnFileDownloaded;
 
         /// <summary>
-        /// Queues the url with the system DownloadManager, saving it under the name in folder in
+        /// Queues the url with the system DownloadManager, saving it as fileName in
         /// the public Downloads directory. The call returns before the download finishes.
         /// </summary>
-        public void DownloadFile(string url, string folder)
+        public void DownloadFile(string url, string fileName)
         {
             try
             {
@@ -28,7 +28,7 @@ namespace MyClubApp.Droid.Services
                 var localFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
                 // Returns without downloading when a file of that name already exists in local
                 // application data.
-                if (System.IO.File.Exists(System.IO.Path.Combine(localFolder, folder)))
+                if (System.IO.File.Exists(System.IO.Path.Combine(localFolder, fileName)))
                 {
                     return;
                 }
@@ -37,7 +37,7 @@ namespace MyClubApp.Droid.Services
                 request.AllowScanningByMediaScanner();
                 // The notification stays after completion, so the user can open the file from it.
                 request.SetNotificationVisibility(Android.App.DownloadVisibility.VisibleNotifyCompleted);
-                request.SetDestinationInExternalPublicDir(Android.OS.Environment.DirectoryDownloads, folder);
+                request.SetDestinationInExternalPublicDir(Android.OS.Environment.DirectoryDownloads, fileName);
                 Android.App.DownloadManager manager = (Android.App.DownloadManager)Android.App.Application.Context.GetSystemService(Context.DownloadService);
                 manager.Enqueue(request);
                 Toast.MakeText(Android.App.Application.Context, "Downloading File", ToastLength.Long).Show();
