@@ -33,9 +33,9 @@ namespace MyClubApp.Droid.Services
             {
                 // Failures, such as no current activity, go to App Center with device info tagged
                 // by this method.
-                var deviceInfoInner = App.GetDeviceInfo();
-                deviceInfoInner.Add("DismissKeyboardDroid", "DismissKeyboard");
-                Crashes.TrackError(ex, deviceInfoInner);
+                var deviceInfo = App.GetDeviceInfo();
+                deviceInfo.Add("DismissKeyboardDroid", "DismissKeyboard");
+                Crashes.TrackError(ex, deviceInfo);
                 System.Diagnostics.Debug.WriteLine(ex.Message);
             }
         }
